@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+
+namespace Wireless_conference_system
+{
+    public partial class camera_x_operate_Form : Form
+    {
+        public Main_Form local_Main_Form;
+
+        public camera_x_operate_Form(Main_Form local_Main_Form)
+        {
+            InitializeComponent();
+            this.local_Main_Form = local_Main_Form;
+        }
+    }
+}
