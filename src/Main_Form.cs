@@ -22,6 +22,7 @@ namespace Wireless_conference_system
         public static string Host_using_net_adapter_name = null;
         public static ushort UDP_Host_Local_port = 7999;
         public static ushort All_device_port = 8234;
+        public static string Broadcast_IP = "255.255.255.255";//设备搜索地址
         public const byte START_FRAME_HEAD = 0XFE;
         public const byte FLOW_FRAME_HEAD = 0XFD;
         public const ushort CTRL_ADDRESS = 0;
@@ -125,6 +126,7 @@ namespace Wireless_conference_system
                 system_XML_Load();//载入系统配置
                 Login_Form obj_login = new Login_Form();
                 obj_login.ShowDialog();
+                this.Text += Main_Form_name;//标题显示登录方式
                 load_host_netadapter_infor();//载入主机网卡信息，显示网卡信息
                 net_adapter_select();//选择可以用的网卡通信
                 host_net_infor_display();//显示主机的网络接口信息
@@ -287,6 +289,7 @@ namespace Wireless_conference_system
                 operating_wireless_conference_device.custom_number_string = Node_System.GetAttribute("Device_number").ToString();
                 operating_wireless_conference_device.Name_string = Node_System.GetAttribute("Device_name").ToString();
                 operating_wireless_conference_device.MAC = (System.Net.NetworkInformation.PhysicalAddress.Parse(Node_System.GetAttribute("Device_MAC").ToString()));
+                Main_Form.Broadcast_IP = Node_System.HasAttribute("Broadcast_IP") ? Node_System.GetAttribute("Broadcast_IP") : "255.255.255.255";
 
             }
             else
@@ -297,10 +300,11 @@ namespace Wireless_conference_system
                 Main_Form.UDP_Host_Local_port = 7999;
                 Main_Form.All_device_port = 8234;
                 Main_Form.system_password = "88888888";
+                Main_Form.Broadcast_IP = "255.255.255.255";
             }
             try
             {
-                temp_device_struct.device_IPEndPoint = new IPEndPoint(IPAddress.Broadcast, All_device_port);
+                temp_device_struct.device_IPEndPoint = new IPEndPoint(IPAddress.Parse(Broadcast_IP), All_device_port);
             }
             catch
             {
@@ -372,6 +376,9 @@ namespace Wireless_conference_system
             {
                 attr1.InnerText = operating_wireless_conference_device.MAC.ToString();
             }
+            Node_System.SetAttributeNode(attr1);
+            attr1 = device_group_XML_Doc.CreateAttribute("Broadcast_IP");
+            attr1.InnerText = Broadcast_IP;
             Node_System.SetAttributeNode(attr1);
 
             root0.AppendChild(Node_System);
