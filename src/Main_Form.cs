@@ -1314,11 +1314,11 @@ namespace Wireless_conference_system
             return_flag = false;
             while (i >= 1)
             {
-                device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, device_All_exist_List[0].device_IPEndPoint);
-                Thread.Sleep(10);
-                netchip_received_data_List.Clear();
+                netchip_received_data_List.Clear();//先清除再发送，应答不会被清掉
                 device_receive_IPEndPoint_List.Clear();
                 device_Receive_UdpState.device_recive_counter = 0;
+                device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, device_All_exist_List[0].device_IPEndPoint);
+                Thread.Sleep(10);
                 device_UDP_Client.BeginReceive(new AsyncCallback(device_EndReceive), device_Receive_UdpState);
                 Thread.Sleep(150);              
                 if (device_Receive_UdpState.device_recive_counter >= 1)
@@ -1344,11 +1344,11 @@ namespace Wireless_conference_system
             return_flag = false;
             while (i >= 1)
             {
-                device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, operating_wireless_conference_device.device_IPEndPoint);
-                Thread.Sleep(10);
-                netchip_received_data_List.Clear();
+                netchip_received_data_List.Clear();//先清除再发送，应答不会被清掉
                 device_receive_IPEndPoint_List.Clear();
                 device_Receive_UdpState.device_recive_counter = 0;
+                device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, operating_wireless_conference_device.device_IPEndPoint);
+                Thread.Sleep(10);
                 device_UDP_Client.BeginReceive(new AsyncCallback(device_EndReceive), device_Receive_UdpState);
                 Thread.Sleep(150);
                 if (device_Receive_UdpState.device_recive_counter >= 1)
