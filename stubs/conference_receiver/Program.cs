@@ -5,6 +5,7 @@
 //   usage: conference_receiver.exe [search address] [port] [receivers]
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -18,7 +19,8 @@ namespace conference_receiver
         private readonly List<UdpClient> sockets = new List<UdpClient>();
         private readonly CRC8_class crc8 = new CRC8_class();
         private volatile bool running;
-        private static readonly object print_lock = new object();
+        private readonly object print_lock = new object();
+        public TextWriter output = Console.Out;
 
         public receiver_group(IPAddress search_address, int port, int count)
         {
@@ -58,11 +60,11 @@ namespace conference_receiver
             }
         }
 
-        private static void print(string line)
+        private void print(string line)
         {
             lock (print_lock)
             {
-                Console.WriteLine(line);
+                output.WriteLine(line);
             }
         }
 

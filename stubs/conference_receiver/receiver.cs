@@ -40,14 +40,14 @@ namespace conference_receiver
         public readonly IPEndPoint end_point;
         private readonly CRC8_class crc8 = new CRC8_class();
         // answers' bodies at the byte places of the whole message
-        private readonly byte[] rf_constant = new byte[6 * 16];
-        private readonly byte[] mic_parameter = new byte[14 * 16];
-        private readonly byte[] name = new byte[20];
-        private readonly byte[] custom_number = new byte[6];
-        private readonly byte[] units = new byte[101];
-        private readonly byte[] unit_gains = new byte[101];
-        private readonly byte[] cameras = new byte[35];
-        private byte camera_status = CAMERA_OP_IDLE;
+        public readonly byte[] rf_constant = new byte[6 * 16];
+        public readonly byte[] mic_parameter = new byte[14 * 16];
+        public readonly byte[] name = new byte[20];
+        public readonly byte[] custom_number = new byte[6];
+        public readonly byte[] units = new byte[101];
+        public readonly byte[] unit_gains = new byte[101];
+        public readonly byte[] cameras = new byte[35];
+        public byte camera_status = CAMERA_OP_IDLE;
         private static readonly int[] unit_places = byte_places(101, true);
         private static readonly int[] camera_places = byte_places(35, false);
 
