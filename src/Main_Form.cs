@@ -1626,7 +1626,7 @@ namespace Wireless_conference_system
                 for (i = 0; i < 4; i++)
                 {
                     conference_control_screen_Mic_Para[i].way_x_panel.Enabled = true;
-                    conference_control_screen_Mic_Para[i].way_x_frequency_textbox.Text = (operating_wireless_conference_device.MIC_X_Para[i].frequency_var / 40).ToString() + "." + ((operating_wireless_conference_device.MIC_X_Para[i].frequency_var % 40) * 25).ToString() + "MHz";
+                    conference_control_screen_Mic_Para[i].way_x_frequency_textbox.Text = (operating_wireless_conference_device.MIC_X_Para[i].frequency_var / 40).ToString() + "." + ((operating_wireless_conference_device.MIC_X_Para[i].frequency_var % 40) * 25).ToString("000") + "MHz";
                     conference_control_screen_Mic_Para[i].way_x_RF_progressBar.Value = operating_wireless_conference_device.MIC_X_Para[i].rssi_bar_var;
                     if (Convert.ToBoolean(operating_wireless_conference_device.MIC_X_Para[i].Mic_LinkF))
                     {
@@ -1923,6 +1923,10 @@ namespace Wireless_conference_system
 
         protected override void OnClosing(CancelEventArgs e)//按下关闭按钮操作  
         {
+            if (mutex == null)//退出系统已释放互斥体，允许关闭
+            {
+                return;
+            }
             e.Cancel = true;//对窗体关闭状态进行取消确保窗体不会被关闭  
             this.System_scan_Timer.Stop();
             System_timer_counter = 0;
