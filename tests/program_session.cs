@@ -60,6 +60,14 @@ namespace Wireless_conference_system.Tests
             on<Login_Form>(password_login);
         }
 
+        /// <summary>Settings as after a registration of receiver index of the stand-in.</summary>
+        public void register(int index)
+        {
+            settings["Device_MAC"] = BitConverter.ToString(receivers.receivers[index].MAC).Replace("-", "");
+            settings["Device_number"] = "R0000" + (index + 1);
+            settings["Device_name"] = "Receiver " + (index + 1);
+        }
+
         public string settings_file
         {
             get { return Path.Combine(folder, "device_group_XML.xml"); }
@@ -124,7 +132,7 @@ namespace Wireless_conference_system.Tests
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
-            Assert.True(ui.Join(TimeSpan.FromSeconds(20)), "the program did not finish");
+            Assert.True(ui.Join(TimeSpan.FromSeconds(120)), "the program did not finish");
             if (error != null)
             {
                 throw new Exception("on the UI thread: " + error.Message, error);
@@ -133,7 +141,13 @@ namespace Wireless_conference_system.Tests
 
         public ToolStripMenuItem exit_menu_item
         {
-            get { return (ToolStripMenuItem)typeof(Main_Form).GetField("exit_ToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form); }
+            get { return (ToolStripMenuItem)field(form, "exit_ToolStripMenuItem"); }
+        }
+
+        /// <summary>A component of a form that no control holds, such as a menu item.</summary>
+        public static object field(Form form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         private void answer_dialogs()

@@ -17,7 +17,7 @@ namespace Wireless_conference_system.Tests
                     Assert.Equal("无线会议系统(密码登录)", form.Text);
                     Assert.Equal(" lo", program_session.find<TextBox>(form, "net_display_textBox").Text);
                     Assert.Equal(1, program_session.find<TabControl>(form, "wireless_conference_tabControl").SelectedIndex);
-                    Assert.Equal(new[] { "127.0.0.2", "127.0.0.3" }, program_session.find<ComboBox>(form, "device_list_comboBox").Items.Cast<string>());
+                    Assert.Equal(new[] { "127.0.0.2", "127.0.0.3" }, program_session.find<ComboBox>(form, "device_list_comboBox").Items.Cast<string>().OrderBy(ip => ip));
                 });
             }
         }
