@@ -8,7 +8,7 @@ namespace CRC8
     /// </summary>
     public class CRC8_class
     {
-        public const int CRC8_BYTE_INDEX = 14;
+        private const int CRC8_BYTE_INDEX = 14;
         private const byte CRC8_POLYNOMIAL = 0x07;
 
         #region 校验计算

@@ -37,7 +37,6 @@ namespace Wireless_conference_system
             this.net_adapter_listBox.Name = "net_adapter_listBox";
             this.net_adapter_listBox.Size = new System.Drawing.Size(300, 112);
             this.net_adapter_listBox.TabIndex = 1;
-            this.net_adapter_listBox.DoubleClick += new System.EventHandler(this.net_adapter_ok_button_Click);
             // 
             // net_adapter_ok_button
             // 

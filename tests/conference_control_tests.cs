@@ -69,9 +69,7 @@ namespace Wireless_conference_system.Tests
             {
                 session.on<Login_Form>(login =>
                 {
-                    TextBox password1 = find<TextBox>(login, "password1_textBox");
-                    password1.Text = "88888888";
-                    raise(password1, "OnKeyPress", new KeyPressEventArgs('\r'));
+                    type_password(login, "88888888");
                     find<MaskedTextBox>(login, "device_port_maskedTextBox").Text = "8235";
                     find<Button>(login, "adavanced_login_button").PerformClick();
                 });

@@ -75,10 +75,8 @@ namespace Wireless_conference_system.Tests
             {
                 first.on<Login_Form>(login =>
                 {
-                    TextBox password1 = find<TextBox>(login, "password1_textBox");
-                    password1.Text = "88888888";
-                    raise(password1, "OnKeyPress", new KeyPressEventArgs('\r'));
-                    password1.Text = "24682468";
+                    type_password(login, "88888888");
+                    find<TextBox>(login, "password1_textBox").Text = "24682468";
                     find<TextBox>(login, "password2_textBox").Text = "24682468";
                     find<Button>(login, "password_set_button").PerformClick();
                     find<Button>(login, "adavanced_login_button").PerformClick();
@@ -91,9 +89,7 @@ namespace Wireless_conference_system.Tests
                 program_session second = new program_session(first.folder, first.receivers);
                 second.on<Login_Form>(login =>
                 {
-                    TextBox password1 = find<TextBox>(login, "password1_textBox");
-                    password1.Text = "24682468";
-                    raise(password1, "OnKeyPress", new KeyPressEventArgs('\r'));
+                    type_password(login, "24682468");
                     find<Button>(login, "adavanced_login_button").PerformClick();
                 });
                 second.run(form =>

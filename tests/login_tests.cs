@@ -15,12 +15,9 @@ namespace Wireless_conference_system.Tests
                 bool locked_after_wrong = false, unlocked_after_right = false;
                 session.on<Login_Form>(login =>
                 {
-                    TextBox password = find<TextBox>(login, "password1_textBox");
-                    password.Text = "12345678";
-                    raise(password, "OnKeyPress", new KeyPressEventArgs('\r'));
+                    type_password(login, "12345678");
                     locked_after_wrong = !find<Button>(login, "adavanced_login_button").Enabled && find<MaskedTextBox>(login, "device_port_maskedTextBox").ReadOnly;
-                    password.Text = "88888888";
-                    raise(password, "OnKeyPress", new KeyPressEventArgs('\r'));
+                    type_password(login, "88888888");
                     unlocked_after_right = find<Button>(login, "adavanced_login_button").Enabled && find<TextBox>(login, "password2_textBox").Visible
                         && find<Button>(login, "password_set_button").Visible && !find<MaskedTextBox>(login, "device_port_maskedTextBox").ReadOnly;
                     find<Button>(login, "adavanced_login_button").PerformClick();
@@ -37,14 +34,12 @@ namespace Wireless_conference_system.Tests
         {
             using (program_session session = new program_session())
             {
-                ushort port = Main_Form.All_device_port;
                 session.on<Login_Form>(login =>
                 {
                     TextBox password1 = find<TextBox>(login, "password1_textBox"), password2 = find<TextBox>(login, "password2_textBox");
                     Button reset = find<Button>(login, "password_set_button");
                     MaskedTextBox device_port = find<MaskedTextBox>(login, "device_port_maskedTextBox");
-                    password1.Text = "88888888";
-                    raise(password1, "OnKeyPress", new KeyPressEventArgs('\r'));
+                    type_password(login, "88888888");
                     password1.Text = "13572468";
                     reset.PerformClick();
                     password2.Text = "13572460";

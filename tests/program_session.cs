@@ -78,11 +78,17 @@ namespace Wireless_conference_system.Tests
             handlers[typeof(T)] = f => handle((T)f);
         }
 
+        /// <summary>Types a password into the login dialog and presses Enter.</summary>
+        public static void type_password(Login_Form login, string password)
+        {
+            TextBox password1 = find<TextBox>(login, "password1_textBox");
+            password1.Text = password;
+            raise(password1, "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
         public static void password_login(Login_Form login)
         {
-            TextBox password = find<TextBox>(login, "password1_textBox");
-            password.Text = "88888888";
-            raise(password, "OnKeyPress", new KeyPressEventArgs('\r'));
+            type_password(login, "88888888");
             find<Button>(login, "adavanced_login_button").PerformClick();
         }
 
