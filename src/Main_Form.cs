@@ -132,6 +132,7 @@ namespace Wireless_conference_system
                 host_net_infor_display();//显示主机的网络接口信息
                 device_Receive_UdpState = new UdpState();
                 device_Receive_UdpState.udpClient = device_UDP_Client;
+                device_UDP_Client.BeginReceive(new AsyncCallback(device_EndReceive), device_Receive_UdpState);//只启动一次接收，回调里接着收；多个接收同时挂起会共用UdpClient的缓冲区，同时到达的应答互相覆盖
                 system_start_search();
             }
             device_search_Tip.ShowAlways = true;
@@ -1319,7 +1320,6 @@ namespace Wireless_conference_system
                 device_Receive_UdpState.device_recive_counter = 0;
                 device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, device_All_exist_List[0].device_IPEndPoint);
                 Thread.Sleep(10);
-                device_UDP_Client.BeginReceive(new AsyncCallback(device_EndReceive), device_Receive_UdpState);
                 Thread.Sleep(150);              
                 if (device_Receive_UdpState.device_recive_counter >= 1)
                 {
@@ -1349,7 +1349,6 @@ namespace Wireless_conference_system
                 device_Receive_UdpState.device_recive_counter = 0;
                 device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, operating_wireless_conference_device.device_IPEndPoint);
                 Thread.Sleep(10);
-                device_UDP_Client.BeginReceive(new AsyncCallback(device_EndReceive), device_Receive_UdpState);
                 Thread.Sleep(150);
                 if (device_Receive_UdpState.device_recive_counter >= 1)
                 {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -26,6 +27,25 @@ namespace Wireless_conference_system.Tests
                     Assert.Equal("127.0.0.3", find<TextBox>(form, "device_IP_textBox").Text);
                     Assert.Equal("02:00:5E:10:00:02", find<TextBox>(form, "device_MAC_textBox").Text);
                     Assert.True(find<Button>(form, "way_x_operate_button").Enabled);
+                });
+            }
+        }
+
+        [Fact]
+        public void replies_that_arrive_together_stay_with_their_own_receiver()
+        {
+            using (program_session session = new program_session())
+            {
+                session.run(form =>
+                {
+                    List<wireless_conference_struct> found = (List<wireless_conference_struct>)field(form, "device_All_exist_List");
+                    for (int search = 0; search < 120; search++)
+                    {
+                        find<Button>(form, "device_search_button").PerformClick();
+                        Assert.All(found.Skip(1), device => Assert.Equal(
+                            session.receivers.receivers.Single(r => r.end_point.Address.Equals(device.device_IPEndPoint.Address)).MAC,
+                            device.MAC.GetAddressBytes()));
+                    }
                 });
             }
         }
