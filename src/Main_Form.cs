@@ -1950,6 +1950,7 @@ namespace Wireless_conference_system
             mutex.ReleaseMutex();//退出后释放互斥体
             mutex.Close();
             mutex = null;
+            this.wireless_conference_notifyIcon.Dispose();//移除系统托盘图标
             Application.Exit();//关闭程序  
         }
 

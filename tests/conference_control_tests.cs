@@ -83,9 +83,14 @@ namespace Wireless_conference_system.Tests
                     ((ToolStripMenuItem)field(form, "Main_Form_display_ToolStripMenuItem")).PerformClick();
                     Assert.False(tray.Visible);
                     Assert.Equal(FormWindowState.Normal, form.WindowState);
+                    form.Close();
+                    pump(200);
+                    bool tray_disposed = false;
+                    tray.Disposed += (s, e) => tray_disposed = true;
                     session.answers["系统数据变化提示"] = DialogResult.OK;
                     session.exit_menu_item.PerformClick();
                     pump(200);
+                    Assert.True(tray_disposed);
                     Assert.True(form.IsDisposed);
                 });
                 Assert.Equal(new[] { "系统数据变化提示: 系统数据发生变化，需要保存吗？" }, session.messages);
