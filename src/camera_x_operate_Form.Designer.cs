@@ -120,7 +120,7 @@ namespace Wireless_conference_system
             this.cameras_groupBox.Controls.Add(this.camera7_panel);
             this.cameras_groupBox.Location = new System.Drawing.Point(12, 12);
             this.cameras_groupBox.Name = "cameras_groupBox";
-            this.cameras_groupBox.Size = new System.Drawing.Size(430, 228);
+            this.cameras_groupBox.Size = new System.Drawing.Size(446, 228);
             this.cameras_groupBox.TabIndex = 0;
             this.cameras_groupBox.TabStop = false;
             this.cameras_groupBox.Text = "摄像机设置";
@@ -134,7 +134,7 @@ namespace Wireless_conference_system
             this.camera1_panel.Controls.Add(this.camera1_flip_checkBox);
             this.camera1_panel.Location = new System.Drawing.Point(8, 20);
             this.camera1_panel.Name = "camera1_panel";
-            this.camera1_panel.Size = new System.Drawing.Size(414, 26);
+            this.camera1_panel.Size = new System.Drawing.Size(430, 26);
             this.camera1_panel.TabIndex = 1;
             // 
             // camera1_checkBox
@@ -184,7 +184,7 @@ namespace Wireless_conference_system
             // camera1_flip_checkBox
             // 
             this.camera1_flip_checkBox.AutoSize = true;
-            this.camera1_flip_checkBox.Location = new System.Drawing.Point(332, 5);
+            this.camera1_flip_checkBox.Location = new System.Drawing.Point(348, 5);
             this.camera1_flip_checkBox.Name = "camera1_flip_checkBox";
             this.camera1_flip_checkBox.Size = new System.Drawing.Size(72, 16);
             this.camera1_flip_checkBox.TabIndex = 6;
@@ -201,7 +201,7 @@ namespace Wireless_conference_system
             this.camera2_panel.Controls.Add(this.camera2_flip_checkBox);
             this.camera2_panel.Location = new System.Drawing.Point(8, 49);
             this.camera2_panel.Name = "camera2_panel";
-            this.camera2_panel.Size = new System.Drawing.Size(414, 26);
+            this.camera2_panel.Size = new System.Drawing.Size(430, 26);
             this.camera2_panel.TabIndex = 7;
             // 
             // camera2_checkBox
@@ -251,7 +251,7 @@ namespace Wireless_conference_system
             // camera2_flip_checkBox
             // 
             this.camera2_flip_checkBox.AutoSize = true;
-            this.camera2_flip_checkBox.Location = new System.Drawing.Point(332, 5);
+            this.camera2_flip_checkBox.Location = new System.Drawing.Point(348, 5);
             this.camera2_flip_checkBox.Name = "camera2_flip_checkBox";
             this.camera2_flip_checkBox.Size = new System.Drawing.Size(72, 16);
             this.camera2_flip_checkBox.TabIndex = 12;
@@ -268,7 +268,7 @@ namespace Wireless_conference_system
             this.camera3_panel.Controls.Add(this.camera3_flip_checkBox);
             this.camera3_panel.Location = new System.Drawing.Point(8, 78);
             this.camera3_panel.Name = "camera3_panel";
-            this.camera3_panel.Size = new System.Drawing.Size(414, 26);
+            this.camera3_panel.Size = new System.Drawing.Size(430, 26);
             this.camera3_panel.TabIndex = 13;
             // 
             // camera3_checkBox
@@ -318,7 +318,7 @@ namespace Wireless_conference_system
             // camera3_flip_checkBox
             // 
             this.camera3_flip_checkBox.AutoSize = true;
-            this.camera3_flip_checkBox.Location = new System.Drawing.Point(332, 5);
+            this.camera3_flip_checkBox.Location = new System.Drawing.Point(348, 5);
             this.camera3_flip_checkBox.Name = "camera3_flip_checkBox";
             this.camera3_flip_checkBox.Size = new System.Drawing.Size(72, 16);
             this.camera3_flip_checkBox.TabIndex = 18;
@@ -335,7 +335,7 @@ namespace Wireless_conference_system
             this.camera4_panel.Controls.Add(this.camera4_flip_checkBox);
             this.camera4_panel.Location = new System.Drawing.Point(8, 107);
             this.camera4_panel.Name = "camera4_panel";
-            this.camera4_panel.Size = new System.Drawing.Size(414, 26);
+            this.camera4_panel.Size = new System.Drawing.Size(430, 26);
             this.camera4_panel.TabIndex = 19;
             // 
             // camera4_checkBox
@@ -385,7 +385,7 @@ namespace Wireless_conference_system
             // camera4_flip_checkBox
             // 
             this.camera4_flip_checkBox.AutoSize = true;
-            this.camera4_flip_checkBox.Location = new System.Drawing.Point(332, 5);
+            this.camera4_flip_checkBox.Location = new System.Drawing.Point(348, 5);
             this.camera4_flip_checkBox.Name = "camera4_flip_checkBox";
             this.camera4_flip_checkBox.Size = new System.Drawing.Size(72, 16);
             this.camera4_flip_checkBox.TabIndex = 24;
@@ -402,7 +402,7 @@ namespace Wireless_conference_system
             this.camera5_panel.Controls.Add(this.camera5_flip_checkBox);
             this.camera5_panel.Location = new System.Drawing.Point(8, 136);
             this.camera5_panel.Name = "camera5_panel";
-            this.camera5_panel.Size = new System.Drawing.Size(414, 26);
+            this.camera5_panel.Size = new System.Drawing.Size(430, 26);
             this.camera5_panel.TabIndex = 25;
             // 
             // camera5_checkBox
@@ -452,7 +452,7 @@ namespace Wireless_conference_system
             // camera5_flip_checkBox
             // 
             this.camera5_flip_checkBox.AutoSize = true;
-            this.camera5_flip_checkBox.Location = new System.Drawing.Point(332, 5);
+            this.camera5_flip_checkBox.Location = new System.Drawing.Point(348, 5);
             this.camera5_flip_checkBox.Name = "camera5_flip_checkBox";
             this.camera5_flip_checkBox.Size = new System.Drawing.Size(72, 16);
             this.camera5_flip_checkBox.TabIndex = 30;
@@ -469,7 +469,7 @@ namespace Wireless_conference_system
             this.camera6_panel.Controls.Add(this.camera6_flip_checkBox);
             this.camera6_panel.Location = new System.Drawing.Point(8, 165);
             this.camera6_panel.Name = "camera6_panel";
-            this.camera6_panel.Size = new System.Drawing.Size(414, 26);
+            this.camera6_panel.Size = new System.Drawing.Size(430, 26);
             this.camera6_panel.TabIndex = 31;
             // 
             // camera6_checkBox
@@ -519,7 +519,7 @@ namespace Wireless_conference_system
             // camera6_flip_checkBox
             // 
             this.camera6_flip_checkBox.AutoSize = true;
-            this.camera6_flip_checkBox.Location = new System.Drawing.Point(332, 5);
+            this.camera6_flip_checkBox.Location = new System.Drawing.Point(348, 5);
             this.camera6_flip_checkBox.Name = "camera6_flip_checkBox";
             this.camera6_flip_checkBox.Size = new System.Drawing.Size(72, 16);
             this.camera6_flip_checkBox.TabIndex = 36;
@@ -536,7 +536,7 @@ namespace Wireless_conference_system
             this.camera7_panel.Controls.Add(this.camera7_flip_checkBox);
             this.camera7_panel.Location = new System.Drawing.Point(8, 194);
             this.camera7_panel.Name = "camera7_panel";
-            this.camera7_panel.Size = new System.Drawing.Size(414, 26);
+            this.camera7_panel.Size = new System.Drawing.Size(430, 26);
             this.camera7_panel.TabIndex = 37;
             // 
             // camera7_checkBox
@@ -586,7 +586,7 @@ namespace Wireless_conference_system
             // camera7_flip_checkBox
             // 
             this.camera7_flip_checkBox.AutoSize = true;
-            this.camera7_flip_checkBox.Location = new System.Drawing.Point(332, 5);
+            this.camera7_flip_checkBox.Location = new System.Drawing.Point(348, 5);
             this.camera7_flip_checkBox.Name = "camera7_flip_checkBox";
             this.camera7_flip_checkBox.Size = new System.Drawing.Size(72, 16);
             this.camera7_flip_checkBox.TabIndex = 42;
@@ -640,7 +640,7 @@ namespace Wireless_conference_system
             this.operate_groupBox.Controls.Add(this.set_focus_speed_button);
             this.operate_groupBox.Controls.Add(this.camera_status_label);
             this.operate_groupBox.Controls.Add(this.camera_status_textBox);
-            this.operate_groupBox.Location = new System.Drawing.Point(454, 12);
+            this.operate_groupBox.Location = new System.Drawing.Point(470, 12);
             this.operate_groupBox.Name = "operate_groupBox";
             this.operate_groupBox.Size = new System.Drawing.Size(360, 375);
             this.operate_groupBox.TabIndex = 44;
@@ -999,7 +999,7 @@ namespace Wireless_conference_system
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(826, 399);
+            this.ClientSize = new System.Drawing.Size(842, 399);
             this.Controls.Add(this.operate_groupBox);
             this.Controls.Add(this.camera_track_checkBox);
             this.Controls.Add(this.cameras_groupBox);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 using static Wireless_conference_system.Tests.program_session;
@@ -12,8 +13,17 @@ namespace Wireless_conference_system.Tests
             using (program_session session = new program_session())
             {
                 conference_receiver.receiver receiver = session.receivers.receivers[0];
+                List<int> hidden_flip_rows = new List<int>();
                 session.on<camera_x_operate_Form>(cameras =>
                 {
+                    for (int row = 1; row <= 7; row++)
+                    {
+                        CheckBox flip = find<CheckBox>(cameras, "camera" + row + "_flip_checkBox");
+                        if (flip.Left < find<RadioButton>(cameras, "camera" + row + "_sony_radioButton").Right || flip.Right > flip.Parent.ClientSize.Width)
+                        {
+                            hidden_flip_rows.Add(row);
+                        }
+                    }
                     find<RadioButton>(cameras, "camera2_pelco_p_radioButton").PerformClick();
                     raise(find<CheckBox>(cameras, "camera2_flip_checkBox"), "OnClick", System.EventArgs.Empty);
                     raise(find<CheckBox>(cameras, "camera2_checkBox"), "OnClick", System.EventArgs.Empty);
@@ -28,6 +38,7 @@ namespace Wireless_conference_system.Tests
                     find<TabControl>(form, "wireless_conference_tabControl").SelectedIndex = 0;
                     Assert.True(find<CheckBox>(form, "camera_track_enable_checkBox").Checked);
                 });
+                Assert.Empty(hidden_flip_rows);
                 Assert.Equal(0x80 | 0x40 | 0x01, receiver.cameras[5]);
                 Assert.Equal(80, receiver.cameras[1]);
                 Assert.Equal(0x10, receiver.mic_parameter[13] & 0x10);
