@@ -145,8 +145,8 @@ namespace Wireless_conference_system
 			if(e.KeyChar == '\r')
 			{
 				// The "99999" mask allows up to five digits, so values up to 99999 must be checked
-				// against the ushort range.
-				int temp_local_device_port = Convert.ToInt32(maskedTextBoxin.Text);
+				// against the ushort range. An emptied field keeps the port as it was.
+				int temp_local_device_port = maskedTextBoxin.Text.Length == 0 ? local_device_port : Convert.ToInt32(maskedTextBoxin.Text);
 				if(temp_local_device_port > 65535)
 				{
 					MessageBox.Show(@"输入数字应小于65535");
@@ -160,7 +160,7 @@ namespace Wireless_conference_system
 
 		private void adavanced_login_button_Click(object sender, System.EventArgs e)
 		{
-			int temp_local_device_port = Convert.ToInt32(device_port_maskedTextBox.Text);
+			int temp_local_device_port = device_port_maskedTextBox.Text.Length == 0 ? local_device_port : Convert.ToInt32(device_port_maskedTextBox.Text);
 			if(temp_local_device_port > 65535)
 			{
 				MessageBox.Show(@"设备端口号应小于65535");

@@ -20,9 +20,14 @@ namespace Wireless_conference_system.Tests
                     type_password(login, "88888888");
                     unlocked_after_right = find<Button>(login, "adavanced_login_button").Enabled && find<TextBox>(login, "password2_textBox").Visible
                         && find<Button>(login, "password_set_button").Visible && !find<MaskedTextBox>(login, "device_port_maskedTextBox").ReadOnly;
+                    find<MaskedTextBox>(login, "device_port_maskedTextBox").Text = "";//an emptied port keeps the one in the settings
                     find<Button>(login, "adavanced_login_button").PerformClick();
                 });
-                session.run(form => Assert.Equal("无线会议系统(密码登录)", form.Text));
+                session.run(form =>
+                {
+                    Assert.Equal("无线会议系统(密码登录)", form.Text);
+                    Assert.Equal(session.settings["Device_port"], Main_Form.All_device_port.ToString());
+                });
                 Assert.Equal(new[] { "密码错误: 请输入正确的密码！" }, session.messages);
                 Assert.True(locked_after_wrong);
                 Assert.True(unlocked_after_right);
