@@ -517,12 +517,13 @@ namespace Wireless_conference_system
             byte i;
             way_x_operate_timer.Stop();
             way_x_operate_timer_counter = 0;
-            // Reset also turns EQ on: eq_enf becomes 1 and every band goes to EQ_0DB_DATA, shown
-            // as "0".
+            // Reset also turns EQ on: eq_enf becomes 1, every band is enabled and goes to
+            // EQ_0DB_DATA, shown as "0".
             EQ_enable_checkBox.Checked = true;
             Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].eq_enf = 1;
             for (i = 0; i < 15; i++)
             {
+                EQ_element_arry[i].Frequencyx_trackBar.Enabled = true;
                 Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].eq_gain[i] = EQ_0DB_DATA;
                 EQ_element_arry[i].Frequencyx_trackBar.Value = EQ_0DB_DATA;
                 EQ_element_arry[i].Frequencyx_textBox.Text = ((short)(Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].eq_gain[i] - EQ_0DB_DATA)).ToString();

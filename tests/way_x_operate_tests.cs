@@ -15,6 +15,7 @@ namespace Wireless_conference_system.Tests
                 byte[] receiver = session.receivers.receivers[0].mic_parameter;
                 const int way_a = 16, way_a_eq = 6 * 16, way_c_eq = 10 * 16;
                 byte[] after_copy = null, after_band = null;
+                bool bands_enabled_after_reset = false;
                 session.on<way_x_operate_Form>(channels =>
                 {
                     find<NumericUpDown>(channels, "volume_numericUpDown").Value = 25;
@@ -27,7 +28,8 @@ namespace Wireless_conference_system.Tests
                     find<ComboBox>(channels, "copy_to_comboBox").SelectedItem = "C";
                     pump(500);
                     after_copy = (byte[])receiver.Clone();
-                    find<Button>(channels, "EQ_reset_button").PerformClick();
+                    find<Button>(channels, "EQ_reset_button").PerformClick();//way A's EQ is off, its bands locked, until this reset
+                    bands_enabled_after_reset = Enumerable.Range(0, 15).All(b => find<TrackBar>(channels, "Frequency" + b + "_trackBar").Enabled);
                     pump(500);
                     channels.Close();
                 });
@@ -44,6 +46,7 @@ namespace Wireless_conference_system.Tests
                 Assert.Equal(1, receiver[way_a_eq + 2]);
                 Assert.All(Enumerable.Range(3, 13).Concat(new[] { 18, 19 }), i => Assert.Equal(12, receiver[way_a_eq + i]));
                 Assert.Equal(20, receiver[way_c_eq + 3 + 3]);
+                Assert.True(bands_enabled_after_reset);
             }
         }
     }
