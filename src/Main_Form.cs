@@ -1415,8 +1415,9 @@ namespace Wireless_conference_system
                         for (i = 0; i < netchip_received_data_List.Count; i++)
                         {
                             temp_operating_wireless_conference_device = device_All_exist_List[i + 1];
-                            return_flag &= device_Receive_Data_Analysis(netchip_received_data_List[i], device_operating_point);
-                            if (return_flag)
+                            bool analysis_flag = device_Receive_Data_Analysis(netchip_received_data_List[i], device_operating_point);
+                            return_flag &= analysis_flag;
+                            if (analysis_flag)//一个应答分析失败，后面的设备照样保存
                             {
                                 device_All_exist_List[i + 1] = temp_operating_wireless_conference_device;
                             }

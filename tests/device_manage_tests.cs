@@ -27,6 +27,11 @@ namespace Wireless_conference_system.Tests
                     Assert.Equal("127.0.0.3", find<TextBox>(form, "device_IP_textBox").Text);
                     Assert.Equal("02:00:5E:10:00:02", find<TextBox>(form, "device_MAC_textBox").Text);
                     Assert.True(find<Button>(form, "way_x_operate_button").Enabled);
+                    session.receivers.receivers[0].subclass_id = 0x05;//another model answers first
+                    find<Button>(form, "device_search_button").PerformClick();
+                    list.SelectedItem = "127.0.0.3";
+                    Assert.Equal("Receiver 2", find<TextBox>(form, "device_name_textBox").Text);
+                    Assert.Equal("02:00:5E:10:00:02", find<TextBox>(form, "device_MAC_textBox").Text);
                 });
             }
         }

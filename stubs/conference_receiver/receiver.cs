@@ -30,7 +30,6 @@ namespace conference_receiver
         private const byte START_FRAME_HEAD = 0xFE;
         private const byte FLOW_FRAME_HEAD = 0xFD;
         private const byte MICROPHONE_TYPE = 10;
-        private const byte SUBCLASS_ID = 0x03;
         private const byte CAMERA_OP_IDLE = 0x00, CAMERA_OP_NUMBER_ERR = 0x02, CAMERA_OP_CODE_ERR = 0x03, CAMERA_OP_UNREGIST = 0x05;
         private const byte LAST_CAMERA_CODE = 0x16;
         private const string WAY_LETTERS = "ABCD";
@@ -48,6 +47,7 @@ namespace conference_receiver
         public readonly byte[] unit_gains = new byte[101];
         public readonly byte[] cameras = new byte[35];
         public byte camera_status = CAMERA_OP_IDLE;
+        public byte subclass_id = 0x03;//another model answers the name request with its own
         private static readonly int[] unit_places = byte_places(101, true);
         private static readonly int[] camera_places = byte_places(35, false);
 
@@ -248,7 +248,7 @@ namespace conference_receiver
                 case READ_MIC_NAME:
                     {
                         byte[] body = new byte[48];
-                        body[11] = SUBCLASS_ID;
+                        body[11] = subclass_id;
                         Array.Copy(name, 0, body, 18, 14);
                         Array.Copy(name, 14, body, 34, 6);
                         Array.Copy(custom_number, 0, body, 41, 6);
