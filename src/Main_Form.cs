@@ -1315,9 +1315,12 @@ namespace Wireless_conference_system
             return_flag = false;
             while (i >= 1)
             {
-                netchip_received_data_List.Clear();//先清除再发送，应答不会被清掉
-                device_receive_IPEndPoint_List.Clear();
-                device_Receive_UdpState.device_recive_counter = 0;
+                lock (netchip_received_data_List)
+                {
+                    netchip_received_data_List.Clear();//先清除再发送，应答不会被清掉
+                    device_receive_IPEndPoint_List.Clear();
+                    device_Receive_UdpState.device_recive_counter = 0;
+                }
                 device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, device_All_exist_List[0].device_IPEndPoint);
                 Thread.Sleep(10);
                 Thread.Sleep(150);              
@@ -1344,9 +1347,12 @@ namespace Wireless_conference_system
             return_flag = false;
             while (i >= 1)
             {
-                netchip_received_data_List.Clear();//先清除再发送，应答不会被清掉
-                device_receive_IPEndPoint_List.Clear();
-                device_Receive_UdpState.device_recive_counter = 0;
+                lock (netchip_received_data_List)
+                {
+                    netchip_received_data_List.Clear();//先清除再发送，应答不会被清掉
+                    device_receive_IPEndPoint_List.Clear();
+                    device_Receive_UdpState.device_recive_counter = 0;
+                }
                 device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, operating_wireless_conference_device.device_IPEndPoint);
                 Thread.Sleep(10);
                 Thread.Sleep(150);
@@ -1372,9 +1378,12 @@ namespace Wireless_conference_system
                     IPEndPoint locam = device_Receive_UdpState.ipEndPoint; 
                     received_data = client.EndReceive(ar, ref locam);
                     IPEndPoint temp_point = locam;
-                    device_receive_IPEndPoint_List.Add(temp_point);
-                    netchip_received_data_List.Add(received_data);
-                    device_Receive_UdpState.device_recive_counter++;
+                    lock (netchip_received_data_List)//回调线程添加，界面线程清除和分析，两个列表一起锁住
+                    {
+                        device_receive_IPEndPoint_List.Add(temp_point);
+                        netchip_received_data_List.Add(received_data);
+                        device_Receive_UdpState.device_recive_counter++;
+                    }
                     device_UDP_Client.BeginReceive(new AsyncCallback(device_EndReceive), device_Receive_UdpState); 
                 }
             }
@@ -1398,6 +1407,7 @@ namespace Wireless_conference_system
             {
                 return_flag = single_devcie_communicate_Process(this_frame_controller_command);
             }
+            lock (netchip_received_data_List)//分析期间到达的应答等分析完再添加，两个列表长度一致
             if (return_flag)
             {
                 if (device_operating_point == 0)
