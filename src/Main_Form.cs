@@ -1282,6 +1282,10 @@ namespace Wireless_conference_system
                                 }
                         }
                     }
+                    else
+                    {
+                        return false;//校验不对的应答不算成功，不复制给操作设备
+                    }
 
                     if (device_operating_point != 0)
                     {
@@ -1386,6 +1390,10 @@ namespace Wireless_conference_system
                     }
                     device_UDP_Client.BeginReceive(new AsyncCallback(device_EndReceive), device_Receive_UdpState); 
                 }
+            }
+            catch (SocketException)//一次接收出错（如端口不可达），已收到的应答保留，接着接收
+            {
+                device_UDP_Client.BeginReceive(new AsyncCallback(device_EndReceive), device_Receive_UdpState);
             }
             catch
             {
