@@ -601,7 +601,7 @@ namespace Wireless_conference_system
             {
                 // The timer stops itself before sending, so one burst leads to exactly one call.
                 way_x_operate_timer.Stop();
-                local_Main_Form.device_Communication_Process((UInt16)61954, Main_Form.device_All_exist_List_operating_point);
+                local_Main_Form.device_Communication_Process(Main_Form.MASTER_WRITE_MIC_PARAMETER, Main_Form.device_All_exist_List_operating_point);
             }
         }
 	}
