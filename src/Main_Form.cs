@@ -266,8 +266,8 @@ namespace Wireless_conference_system
             {
                 XmlNodeList node_arry = device_group_XML_Doc.SelectSingleNode("device_group_XML").ChildNodes;
                 XmlElement Node_System = (XmlElement)node_arry[0];
-                system_password = Node_System.GetAttribute("Password").ToString();
-                UDP_port_quantity = Convert.ToUInt16(Node_System.GetAttribute("Host_port").ToString());
+                system_password = Node_System.GetAttribute("Password");
+                UDP_port_quantity = Convert.ToUInt16(Node_System.GetAttribute("Host_port"));
                 if (UDP_port_quantity > 65535)
                 {
                     Main_Form.UDP_Host_Local_port = 7999;
@@ -276,7 +276,7 @@ namespace Wireless_conference_system
                 {
                     Main_Form.UDP_Host_Local_port = (UInt16)UDP_port_quantity;
                 }
-                UDP_port_quantity = Convert.ToInt32(Node_System.GetAttribute("Device_port").ToString());
+                UDP_port_quantity = Convert.ToInt32(Node_System.GetAttribute("Device_port"));
                 if (UDP_port_quantity > 65535)
                 {
                     Main_Form.All_device_port = 8234;
@@ -286,10 +286,10 @@ namespace Wireless_conference_system
                     Main_Form.All_device_port = (UInt16)UDP_port_quantity;
 
                 }
-                Main_Form.Host_using_net_adapter_name = Node_System.GetAttribute("Host_using_net_adapter_name").ToString();
-                operating_wireless_conference_device.custom_number_string = Node_System.GetAttribute("Device_number").ToString();
-                operating_wireless_conference_device.Name_string = Node_System.GetAttribute("Device_name").ToString();
-                operating_wireless_conference_device.MAC = (System.Net.NetworkInformation.PhysicalAddress.Parse(Node_System.GetAttribute("Device_MAC").ToString()));
+                Main_Form.Host_using_net_adapter_name = Node_System.GetAttribute("Host_using_net_adapter_name");
+                operating_wireless_conference_device.custom_number_string = Node_System.GetAttribute("Device_number");
+                operating_wireless_conference_device.Name_string = Node_System.GetAttribute("Device_name");
+                operating_wireless_conference_device.MAC = System.Net.NetworkInformation.PhysicalAddress.Parse(Node_System.GetAttribute("Device_MAC"));
                 Main_Form.Broadcast_IP = Node_System.HasAttribute("Broadcast_IP") ? Node_System.GetAttribute("Broadcast_IP") : "255.255.255.255";
 
             }

@@ -64,10 +64,10 @@ namespace Wireless_conference_system
             // MASTER_FAST_WRITE_UNIT_INFOR carries the registered bit of units 21 to 100 only.
             unit_regist_checkBox.Enabled = operating_unit >= 21;
             prevent_unit_camera_numericUpDown_event = true;
-            unit_camera_numericUpDown.Value = (decimal)unit.camera_number;
+            unit_camera_numericUpDown.Value = unit.camera_number;
             prevent_unit_camera_numericUpDown_event = false;
             prevent_unit_gain_numericUpDown_event = true;
-            unit_gain_numericUpDown.Value = (decimal)unit.TX_Audio_GainVar;
+            unit_gain_numericUpDown.Value = unit.TX_Audio_GainVar;
             prevent_unit_gain_numericUpDown_event = false;
         }
 

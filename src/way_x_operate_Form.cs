@@ -208,7 +208,7 @@ namespace Wireless_conference_system
             prevent_volume_numericUpDown_event = true;
             // NumericUpDown.Value throws outside Minimum..Maximum, so the stored volume must be
             // 0..31. Master volume must be 0..40, echo volume 0..25 and both excite values 0..6.
-            volume_numericUpDown.Value = (decimal)Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].volume_var;
+            volume_numericUpDown.Value = Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].volume_var;
             // The flag is cleared here as well as in the handler because ValueChanged does not
             // fire when the new value equals the current one. Without this the flag would stay set
             // and swallow the user's next change.
@@ -217,25 +217,25 @@ namespace Wireless_conference_system
             echo_checkBox.Checked = Convert.ToBoolean(Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].echo_enable_flag);
             echo_volume_numericUpDown.Enabled = echo_checkBox.Checked;
             prevent_echo_volume_numericUpDown_event = true;
-            echo_volume_numericUpDown.Value = (decimal)Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].echo_volume_var;
+            echo_volume_numericUpDown.Value = Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].echo_volume_var;
             prevent_echo_volume_numericUpDown_event = false;
             echo_delay_comboBox.Enabled = echo_checkBox.Checked;
             prevent_echo_delay_comboBox_event = true;
             // The stored delay is used directly as the index, so it must be 0..23 to match the 24
             // items. A larger value throws ArgumentOutOfRangeException.
-            echo_delay_comboBox.SelectedIndex = (int)Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].echo_delay_var;
+            echo_delay_comboBox.SelectedIndex = Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].echo_delay_var;
             prevent_echo_delay_comboBox_event = false;
             excite_checkBox.Checked = Convert.ToBoolean(Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].excite_enable_flag);
             excite_odd_numericUpDown.Enabled = excite_checkBox.Checked;
             prevent_excite_odd_numericUpDown_event = true;
-            excite_odd_numericUpDown.Value = (decimal)Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].excite_odd_var;
+            excite_odd_numericUpDown.Value = Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].excite_odd_var;
             prevent_excite_odd_numericUpDown_event = false;
             excite_even_numericUpDown.Enabled = excite_checkBox.Checked;
             prevent_excite_even_numericUpDown_event = true;
-            excite_even_numericUpDown.Value = (decimal)Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].excite_even_var;
+            excite_even_numericUpDown.Value = Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].excite_even_var;
             prevent_excite_even_numericUpDown_event = false;
             prevent_master_volume_numericUpDown_event = true;
-            master_volume_numericUpDown.Value = (decimal)Main_Form.operating_wireless_conference_device.output_volume;
+            master_volume_numericUpDown.Value = Main_Form.operating_wireless_conference_device.output_volume;
             prevent_master_volume_numericUpDown_event = false;
         }
 
@@ -418,7 +418,7 @@ namespace Wireless_conference_system
         {
             byte MIC_X_EQ_gain_index;
             TrackBar local_TrackBar = (TrackBar)sender;
-            switch (local_TrackBar.Name.ToString())
+            switch (local_TrackBar.Name)
             {
                 case "Frequency0_trackBar":
                     {
@@ -547,7 +547,7 @@ namespace Wireless_conference_system
                 local_Main_Form.String_Convert_To_Byte(copy_to_comboBox.SelectedItem.ToString(), local_char);
                 // This assumes the first converted byte is the letter's character code, so "A"
                 // gives 0 and "C" gives 2.
-                local_operating_way = (int)local_char[0] - (int)'A';
+                local_operating_way = local_char[0] - 'A';
                 Main_Form.operating_wireless_conference_device.MIC_X_Para[local_operating_way].eq_enf = Main_Form.operating_wireless_conference_device.MIC_X_Para[local_copy_to_way].eq_enf;
                 for (i = 0; i < 15; i++)
                 {
@@ -570,7 +570,7 @@ namespace Wireless_conference_system
                 way_x_operate_timer.Stop();
                 way_x_operate_timer_counter = 0;
                 local_Main_Form.String_Convert_To_Byte(copy_from_comboBox.SelectedItem.ToString(), local_char);
-                local_operating_way = (int)local_char[0] - (int)'A';
+                local_operating_way = local_char[0] - 'A';
                 // eq_enf is copied before the loop so that the checkbox, and with it every
                 // trackbar's Enabled state, follows the source channel.
                 Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].eq_enf = Main_Form.operating_wireless_conference_device.MIC_X_Para[local_operating_way].eq_enf;
@@ -579,7 +579,7 @@ namespace Wireless_conference_system
                 {
                     Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].eq_gain[i] = Main_Form.operating_wireless_conference_device.MIC_X_Para[local_operating_way].eq_gain[i];
                     EQ_element_arry[i].Frequencyx_trackBar.Enabled = EQ_enable_checkBox.Checked;
-                    EQ_element_arry[i].Frequencyx_trackBar.Value = (byte)Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].eq_gain[i];
+                    EQ_element_arry[i].Frequencyx_trackBar.Value = Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].eq_gain[i];
                     EQ_element_arry[i].Frequencyx_textBox.Text = ((short)(Main_Form.operating_wireless_conference_device.MIC_X_Para[operating_way].eq_gain[i] - EQ_0DB_DATA)).ToString();
                 }
                 way_x_operate_timer.Start();
