@@ -401,8 +401,8 @@ namespace Wireless_conference_system
             bool saved_adapter_flag;
             List_count = Host_net_adapter_list.Count;
             Host_valid_net_adapter_list.Clear();
-            var car = new System.Management.ManagementClass("Win32_NetworkAdapterConfiguration");
-            var nics = car.GetInstances();
+            var adapter_configuration_class = new System.Management.ManagementClass("Win32_NetworkAdapterConfiguration");
+            var nics = adapter_configuration_class.GetInstances();
             if (List_count == 0)
             {
                 foreach (var o in nics)
@@ -1379,12 +1379,11 @@ namespace Wireless_conference_system
                 {
                     Byte[] received_data;
                     UdpClient client = device_Receive_UdpState.udpClient;
-                    IPEndPoint locam = device_Receive_UdpState.ipEndPoint; 
-                    received_data = client.EndReceive(ar, ref locam);
-                    IPEndPoint temp_point = locam;
+                    IPEndPoint received_IPEndPoint = device_Receive_UdpState.ipEndPoint; 
+                    received_data = client.EndReceive(ar, ref received_IPEndPoint);
                     lock (netchip_received_data_List)//回调线程添加，界面线程清除和分析，两个列表一起锁住
                     {
-                        device_receive_IPEndPoint_List.Add(temp_point);
+                        device_receive_IPEndPoint_List.Add(received_IPEndPoint);
                         netchip_received_data_List.Add(received_data);
                         device_Receive_UdpState.device_recive_counter++;
                     }
