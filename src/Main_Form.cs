@@ -1326,8 +1326,7 @@ namespace Wireless_conference_system
                     device_Receive_UdpState.device_recive_counter = 0;
                 }
                 device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, device_All_exist_List[0].device_IPEndPoint);
-                Thread.Sleep(10);
-                Thread.Sleep(150);              
+                Thread.Sleep(160);
                 if (device_Receive_UdpState.device_recive_counter >= 1)
                 {
                     return_flag = true;
@@ -1358,8 +1357,7 @@ namespace Wireless_conference_system
                     device_Receive_UdpState.device_recive_counter = 0;
                 }
                 device_UDP_Client.Send(netchip_send_data, netchip_senddata_length, operating_wireless_conference_device.device_IPEndPoint);
-                Thread.Sleep(10);
-                Thread.Sleep(150);
+                Thread.Sleep(160);
                 if (device_Receive_UdpState.device_recive_counter >= 1)
                 {
                     return_flag = true;
