@@ -13,7 +13,7 @@ namespace Wireless_conference_system
         /// Stays false unless the advanced login completes; FormClosed reads it to pick normal or
         /// password login.
         /// </summary>
-        private bool local_password_passflag = new Boolean();
+        private bool local_password_passflag = false;
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.ToolTip password_Tip
 			= new System.Windows.Forms.ToolTip();
